@@ -31,6 +31,20 @@ namespace FlashSpringAPI
         /// </summary>
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool TestEnvironment();
+        public virtual extern event _FlashSpringEvents_OnStartConversionEventHandler OnStartConversion;
+        public virtual extern event _FlashSpringEvents_OnStartCollectingDataEventHandler OnStartCollectingData;
+        public virtual extern event _FlashSpringEvents_OnStartProcessingDataEventHandler OnStartProcessingData;
+        public virtual extern event _FlashSpringEvents_OnStartSwfWritingEventHandler OnStartSwfWriting;
+        public virtual extern event _FlashSpringEvents_OnSlideProgressChangedEventHandler OnSlideProgressChanged;
+        public virtual extern event _FlashSpringEvents_OnSlideItemProgressChangedEventHandler OnSlideItemProgressChanged;
+        public virtual extern event _FlashSpringEvents_OnStartProcessingVideoEventHandler OnStartProcessingVideo;
+        public virtual extern event _FlashSpringEvents_OnVideoProgressChangedEventHandler OnVideoProgressChanged;
+        public virtual extern event _FlashSpringEvents_OnFinishProcessingVideoEventHandler OnFinishProcessingVideo;
+        public virtual extern event _FlashSpringEvents_OnFinishCollectingDataEventHandler OnFinishCollectingData;
+        public virtual extern event _FlashSpringEvents_OnFinishProcessingDataEventHandler OnFinishProcessingData;
+        public virtual extern event _FlashSpringEvents_OnFinishSwfWritingEventHandler OnFinishSwfWriting;
+        public virtual extern event _FlashSpringEvents_OnFinishConversionEventHandler OnFinishConversion;
+        public virtual extern event _FlashSpringEvents_OnIdleEventHandler OnIdle;
     }
 
     /// <summary>
