@@ -110,10 +110,11 @@ namespace FlashSpringStub
 
         public void Load(string source)
         {
+            PropertyInfo[] values = this.Values();
             foreach (string line in File.ReadAllLines(source))
             {
                 int split = line.IndexOf('=');
-                PropertyInfo value = this.Values().First(p => p.Name == line.Substring(0, split));
+                PropertyInfo value = values.First(p => p.Name == line.Substring(0, split));
                 string text = line.Substring(split + 1);
                 value.SetValue(this, value.PropertyType.IsEnum
                     ? Enum.Parse(value.PropertyType, text)
