@@ -1159,9 +1159,9 @@ namespace FlashSpringAPI {
         public void Dispose()
         {
             // Cleanup runs directly here rather than waiting for the garbage collector.
-            Finalize();
-            // The finalizer has already run through the call above, so the runtime is told not to
-            // run it a second time for this object.
+            Cleanup();
+            // The cleanup has already run through the call above, so the runtime is told not to
+            // run the finalizer for this object.
             System.GC.SuppressFinalize(this);
         }
 

@@ -5,7 +5,7 @@ namespace FlashSpringAPI {
     /// <summary>
     ///_FlashSpringEvents_EventProvider, second part: the _FlashSpringEvents_Event
     ///events, which forward to the add_ and remove_ methods, and the cleanup that
-    ///Dispose runs.
+    ///Dispose and the finalizer run.
     /// </summary>
     ///
     internal sealed partial class _FlashSpringEvents_EventProvider
@@ -112,10 +112,18 @@ namespace FlashSpringAPI {
 
     #region Cleanup
         /// <summary>
-        /// Unadvises every sink helper and releases the connection point. Being
-        /// finalizer code, it lets no exception out.
+        /// Finalizer: runs the cleanup if Dispose did not.
         /// </summary>
-        public void Finalize()
+        ~_FlashSpringEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper and releases the connection point. As it
+        /// runs from the finalizer too, it lets no exception out.
+        /// </summary>
+        private void Cleanup()
         {
             lock (this)
             {
