@@ -3,10 +3,7 @@ namespace FlashSpringAPI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// Flags 0x1040 combine dual and dispatchable, matching the other settings interfaces.
-    /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("7FE5D472-7715-4C80-9601-BA46449BB234")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("7FE5D472-7715-4C80-9601-BA46449BB234")]
     public interface ColorSchemeSettings
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace FlashSpringAPI
     /// All three adjustments are plain 32-bit integers passed by value; no range is declared in
     /// this interop definition.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("29CBAEEE-4E55-48E1-956C-2FABB9F335F1"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("29CBAEEE-4E55-48E1-956C-2FABB9F335F1"), ComImport]
     public interface ColorSettings
     {
         /// <summary>

@@ -556,7 +556,7 @@ namespace FlashSpringAPI
     /// every add and remove of these events to it.
     /// </summary>
     [ComEventInterface(typeof(_FlashSpringEvents), typeof(_FlashSpringEvents_EventProvider))]
-    [TypeLibType((short) 16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _FlashSpringEvents_Event
     {

@@ -3,7 +3,7 @@ namespace FlashSpringAPI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("EB4DB163-6876-4D24-B067-4A7045DC1939"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("EB4DB163-6876-4D24-B067-4A7045DC1939"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface PlayerDesignSettings
     {
         /// <summary>

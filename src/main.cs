@@ -8,7 +8,7 @@ namespace FlashSpringAPI
     /// The Guid, the DispIds and the member order must match the component's type library. Calls
     /// reach the COM object through these, so renumbering or reordering breaks them silently.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("6FDD2B45-F3C8-470B-8A05-731E5C0953D6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("6FDD2B45-F3C8-470B-8A05-731E5C0953D6")]
     public interface AppearanceSettings
     {
         [DispId(3)]
@@ -76,7 +76,7 @@ namespace FlashSpringAPI
         AB_320 = 320,
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("F09A66C3-D35E-40AE-AC82-52603AF39EFA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F09A66C3-D35E-40AE-AC82-52603AF39EFA")]
     public interface BackgroundAudioSettings
     {
         [DispId(1)]
