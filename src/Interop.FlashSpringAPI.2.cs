@@ -45,14 +45,13 @@ namespace FlashSpringAPI {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICP = null;
             // Get the ConnectionPoint associated with the
             // _FlashSpringEvents interface.
-            System.Guid pIID = new System.Guid(new byte[] {0xaf, 0xb3, 0x30, 0x78, 0x54, 0xc, 0x39, 0x47, 0x90, 0x8f, 0xb, 0xff, 0xba, 0x57, 0x6f, 0x3f});
-            // The GUID built above names the outgoing events interface. A failing HRESULT from
-            // FindConnectionPoint comes back as an exception, which leaves m_ConnectionPoint null
-            // so the next add tries the lookup again.
+            System.Guid pIID = typeof(FlashSpringAPI._FlashSpringEvents).GUID;
+            // A failing HRESULT from FindConnectionPoint comes back as an exception, which leaves
+            // m_ConnectionPoint null so the next add tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref pIID, out pICP);
             // The helper list is created only after this assignment, so a failed lookup leaves
             // both fields exactly as they were.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            this.m_ConnectionPoint = pICP;
             // Create a list to keep track of event sink helpers.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -69,7 +68,7 @@ namespace FlashSpringAPI {
             // connection point container. The connection point itself is not looked up until the
             // first handler is added.
             this.m_ConnectionPointContainer =
-                    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+                    (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
     #endregion
 
