@@ -45,22 +45,22 @@ namespace FlashSpringAPI
         /// </summary>
         public int m_dwCookie;
 
-        public void OnStartConversion(ConversionMode a)
+        public void OnStartConversion(ConversionMode cm)
         {
             // Each callback checks its delegate before invoking it, so an event that no one
             // subscribed to is ignored instead of throwing a NullReferenceException back into the
             // COM caller.
-            if ((this.m_OnStartConversionDelegate != null))
+            if (this.m_OnStartConversionDelegate != null)
             {
                 // An exception thrown by the handler is not caught here and propagates back to the
                 // code that raised the event.
-                this.m_OnStartConversionDelegate(a);
+                this.m_OnStartConversionDelegate(cm);
             }
         }
 
         public void OnStartCollectingData()
         {
-            if ((this.m_OnStartCollectingDataDelegate != null))
+            if (this.m_OnStartCollectingDataDelegate != null)
             {
                 this.m_OnStartCollectingDataDelegate();
             }
@@ -68,17 +68,17 @@ namespace FlashSpringAPI
 
         public void OnStartProcessingData()
         {
-            if ((this.m_OnStartProcessingDataDelegate != null))
+            if (this.m_OnStartProcessingDataDelegate != null)
             {
                 this.m_OnStartProcessingDataDelegate();
             }
         }
 
-        public void OnStartSwfWriting(string a)
+        public void OnStartSwfWriting(string filePath)
         {
-            if ((this.m_OnStartSwfWritingDelegate != null))
+            if (this.m_OnStartSwfWritingDelegate != null)
             {
-                this.m_OnStartSwfWritingDelegate(a);
+                this.m_OnStartSwfWritingDelegate(filePath);
             }
         }
 
@@ -86,25 +86,25 @@ namespace FlashSpringAPI
         /// The two integers are passed through in the same order they arrive; this method does not
         /// check or reinterpret them.
         /// </summary>
-        public void OnSlideProgressChanged(int a, int b)
+        public void OnSlideProgressChanged(int slideIndex, int totalSlides)
         {
-            if ((this.m_OnSlideProgressChangedDelegate != null))
+            if (this.m_OnSlideProgressChangedDelegate != null)
             {
-                this.m_OnSlideProgressChangedDelegate(a, b);
+                this.m_OnSlideProgressChangedDelegate(slideIndex, totalSlides);
             }
         }
 
-        public void OnSlideItemProgressChanged(int a, int b)
+        public void OnSlideItemProgressChanged(int slideItemIndex, int totalSlideItems)
         {
-            if ((this.m_OnSlideItemProgressChangedDelegate != null))
+            if (this.m_OnSlideItemProgressChangedDelegate != null)
             {
-                this.m_OnSlideItemProgressChangedDelegate(a, b);
+                this.m_OnSlideItemProgressChangedDelegate(slideItemIndex, totalSlideItems);
             }
         }
 
         public void OnStartProcessingVideo()
         {
-            if ((this.m_OnStartProcessingVideoDelegate != null))
+            if (this.m_OnStartProcessingVideoDelegate != null)
             {
                 this.m_OnStartProcessingVideoDelegate();
             }
@@ -113,17 +113,17 @@ namespace FlashSpringAPI
         /// <summary>
         /// The progress value is forwarded unchanged, with no clamping or range check.
         /// </summary>
-        public void OnVideoProgressChanged(double a)
+        public void OnVideoProgressChanged(double progress)
         {
-            if ((this.m_OnVideoProgressChangedDelegate != null))
+            if (this.m_OnVideoProgressChangedDelegate != null)
             {
-                this.m_OnVideoProgressChangedDelegate(a);
+                this.m_OnVideoProgressChangedDelegate(progress);
             }
         }
 
         public void OnFinishProcessingVideo()
         {
-            if ((this.m_OnFinishProcessingVideoDelegate != null))
+            if (this.m_OnFinishProcessingVideoDelegate != null)
             {
                 this.m_OnFinishProcessingVideoDelegate();
             }
@@ -131,7 +131,7 @@ namespace FlashSpringAPI
 
         public void OnFinishCollectingData()
         {
-            if ((this.m_OnFinishCollectingDataDelegate != null))
+            if (this.m_OnFinishCollectingDataDelegate != null)
             {
                 this.m_OnFinishCollectingDataDelegate();
             }
@@ -139,7 +139,7 @@ namespace FlashSpringAPI
 
         public void OnFinishProcessingData()
         {
-            if ((this.m_OnFinishProcessingDataDelegate != null))
+            if (this.m_OnFinishProcessingDataDelegate != null)
             {
                 this.m_OnFinishProcessingDataDelegate();
             }
@@ -147,7 +147,7 @@ namespace FlashSpringAPI
 
         public void OnFinishSwfWriting()
         {
-            if ((this.m_OnFinishSwfWritingDelegate != null))
+            if (this.m_OnFinishSwfWritingDelegate != null)
             {
                 this.m_OnFinishSwfWritingDelegate();
             }
@@ -155,7 +155,7 @@ namespace FlashSpringAPI
 
         public void OnFinishConversion()
         {
-            if ((this.m_OnFinishConversionDelegate != null))
+            if (this.m_OnFinishConversionDelegate != null)
             {
                 this.m_OnFinishConversionDelegate();
             }
@@ -163,7 +163,7 @@ namespace FlashSpringAPI
 
         public void OnIdle()
         {
-            if ((this.m_OnIdleDelegate != null))
+            if (this.m_OnIdleDelegate != null)
             {
                 this.m_OnIdleDelegate();
             }
