@@ -15,21 +15,21 @@ namespace FlashSpringAPI
         /// other interfaces without clashing.
         /// </summary>
         [DispId(3)]
-        float FrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [param: In] set; }
+        new float FrameRate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [param: In] set; }
 
         /// <summary>
         /// OLE_COLOR travels as a 32-bit unsigned value; the alias keeps the type library mapping
         /// for COM callers.
         /// </summary>
         [DispId(4), ComAliasName("stdole.OLE_COLOR")]
-        uint BackgroundColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        new uint BackgroundColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         /// <summary>
         /// Declared as int rather than bool, so the value crosses as a plain integer and not as a
         /// VARIANT_BOOL.
         /// </summary>
         [DispId(5)]
-        int FullScreen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] [param: In] set; }
+        new int FullScreen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] [param: In] set; }
 
         /// <summary>
         /// Read-only; the returned design object is marshalled as a COM interface reference.

@@ -21,9 +21,9 @@ namespace FlashSpringAPI
         /// numbering, which is not sequential.
         /// </summary>
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ClosePresentation();
+        new void ClosePresentation();
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ClosePowerPoint();
+        new void ClosePowerPoint();
         [DispId(5)]
         Settings Settings { [return: MarshalAs(UnmanagedType.Interface)][DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
@@ -41,13 +41,13 @@ namespace FlashSpringAPI
         /// to a VARIANT can be passed.
         /// </summary>
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OpenPresentation([MarshalAs(UnmanagedType.Struct)] object source);
+        new void OpenPresentation([MarshalAs(UnmanagedType.Struct)] object source);
         /// <summary>
         /// All arguments are optional; omitted strings default to empty, the mode defaults to
         /// OM_SOLID, and an omitted slideRange is passed as a missing VARIANT.
         /// </summary>
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void GenerateFlash([MarshalAs(UnmanagedType.BStr), In, DefaultParameterValue(""), Optional] string folderName, [In, MarshalAs(UnmanagedType.BStr), DefaultParameterValue(""), Optional] string fileName, [In, DefaultParameterValue(OutputMode.OM_SOLID), Optional, ComAliasName("FlashSpringAPI.OutputMode")] OutputMode OutputMode, [DefaultParameterValue(""), Optional, In, MarshalAs(UnmanagedType.BStr)] string skinName, [MarshalAs(UnmanagedType.Struct), In, Optional] object slideRange);
+        new void GenerateFlash([MarshalAs(UnmanagedType.BStr), In, DefaultParameterValue(""), Optional] string folderName, [In, MarshalAs(UnmanagedType.BStr), DefaultParameterValue(""), Optional] string fileName, [In, DefaultParameterValue(OutputMode.OM_SOLID), Optional, ComAliasName("FlashSpringAPI.OutputMode")] OutputMode OutputMode, [DefaultParameterValue(""), Optional, In, MarshalAs(UnmanagedType.BStr)] string skinName, [MarshalAs(UnmanagedType.Struct), In, Optional] object slideRange);
 
         [DispId(16)]
         string Version { [DispId(16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -56,7 +56,7 @@ namespace FlashSpringAPI
         /// Default of 1 asks for generated files to be deleted; pass 0 to keep them.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
-        void CancelConversion([In] int deleteGeneratedFiles = 1);
+        new void CancelConversion([In] int deleteGeneratedFiles = 1);
 
         /// <summary>
         /// Read-only text describing the most recent error reported by the component.
@@ -68,6 +68,6 @@ namespace FlashSpringAPI
         /// Returns an integer status rather than throwing, so callers must check the value.
         /// </summary>
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        int TestEnvironment();
+        new int TestEnvironment();
     }
 }

@@ -1,4 +1,3 @@
-#pragma warning disable CS0108
 namespace FlashSpringAPI
 {
     using System.Runtime.CompilerServices;
@@ -56,11 +55,10 @@ namespace FlashSpringAPI
         }
 
         /// <summary>
-        /// CpuLimit, SwfVersion and ZipOutput are declared only on Settings2, so they need a
-        /// Settings2 reference; DispId 6 and 9 appear on neither member list here.
+        /// DispId 6 and 9 appear on neither member list here.
         /// </summary>
         [DispId(7)]
-        int CpuLimit
+        new int CpuLimit
         {
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -100,7 +98,7 @@ namespace FlashSpringAPI
         }
 
         [DispId(11)]
-        int SwfVersion
+        new int SwfVersion
         {
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -130,7 +128,7 @@ namespace FlashSpringAPI
         /// directly.
         /// </summary>
         [DispId(13)]
-        int ZipOutput
+        new int ZipOutput
         {
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +149,7 @@ namespace FlashSpringAPI
         }
 
         [DispId(15)]
-        new LicensingSettings Licensing
+        LicensingSettings Licensing
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(15)]
