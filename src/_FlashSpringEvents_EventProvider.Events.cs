@@ -3,7 +3,7 @@ namespace FlashSpringAPI {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    ///_FlashSpringEvents_EventProvider, second part: the _FlashSpringEvents_Event
+    ///_FlashSpringEvents_EventProvider: the _FlashSpringEvents_Event
     ///events, which forward to the add_ and remove_ methods, and the cleanup that
     ///Dispose and the finalizer run.
     /// </summary>
