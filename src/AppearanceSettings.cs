@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -49,65 +48,5 @@ namespace FlashSpringAPI
             [param: In]
             set;
         }
-    }
-
-    public enum AudioBitrate
-    {
-        /// <summary>
-        /// Zero is the only member that is not a rate in kbps. It keeps the source audio's bitrate.
-        /// </summary>
-        AB_ORIGINAL = 0,
-        AB_8 = 8,
-        AB_16 = 16,
-        AB_24 = 24,
-        AB_32 = 32,
-        AB_40 = 40,
-        AB_48 = 48,
-        AB_56 = 56,
-        AB_64 = 64,
-        AB_80 = 80,
-        AB_96 = 96,
-        AB_112 = 112,
-        AB_128 = 128,
-        AB_160 = 160,
-        AB_192 = 192,
-        AB_224 = 224,
-        AB_256 = 256,
-        AB_320 = 320,
-    }
-
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F09A66C3-D35E-40AE-AC82-52603AF39EFA")]
-    public interface BackgroundAudioSettings
-    {
-        [DispId(1)]
-        string SourceFile
-        {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-            [param: In, MarshalAs(UnmanagedType.BStr)]
-            set;
-        }
-
-        /// <summary>
-        /// Like FullScreen, this is a 32-bit flag where zero means off.
-        /// </summary>
-        [DispId(2)]
-        int LoopAudio
-        {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-            [param: In]
-            set;
-        }
-    }
-
-    public enum ConversionMode
-    {
-        CM_FLASH_PRESENTATION = 0,
-        CM_FLASH_SLIDES = 1,
-        CM_FLASH_SLIDES_WITH_PLAYER = 2,
     }
 }
